@@ -266,6 +266,7 @@ namespace Sollevia.DataCollectorUtility {
             LReal,              //!< Double ( Double-precision floating-point number : 8 bytes)
             String,             //!< String (String of characters of length N bytes : length N bytes)
             WString,            //!< WString (Character string of N bytes length in 2 byte character code: N bytes x 2 bytes)
+            Datetime,           //!< Date and time
         }
         #endregion
     }

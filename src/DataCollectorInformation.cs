@@ -1,4 +1,4 @@
-using CommonUtil;
+using static Sollevia.DataCollectorUtility.CommonUtil;
 using Sollevia.DataCollectorUtility.User;
 using System;
 using System.Globalization;
@@ -96,16 +96,16 @@ namespace Sollevia.DataCollectorUtility
                 // A new array is built on each read, so callers may modify the result without
                 // affecting later reads.
                 return new int[]{
-                    (int)DataType.Int16,
-                    (int)DataType.UInt16,
-                    (int)DataType.Int32,
-                    (int)DataType.UInt32,
-                    (int)DataType.Int64,
-                    (int)DataType.UInt64,
-                    (int)DataType.Float,
-                    (int)DataType.Double,
+                    (int)DataType.Int,
+                    (int)DataType.UInt,
+                    (int)DataType.DInt,
+                    (int)DataType.UDInt,
+                    (int)DataType.LInt,
+                    (int)DataType.ULInt,
+                    (int)DataType.Real,
+                    (int)DataType.LReal,
                     (int)DataType.String,
-                    (int)DataType.Bit,
+                    (int)DataType.Bool,
                     (int)DataType.Datetime,
                 };
             }

@@ -9,6 +9,7 @@ namespace Sollevia.DataCollectorUtility.Tests
         [Fact]
         public void ShowsTheDefaultAndGivesBackWhatIsEntered()
         {
+            ParameterStore.Write();
             using (var host = new Form())
             {
                 var screen = new DataCollectorCollectForm { InstanceID = 200, CommID = 200 };

@@ -1,4 +1,5 @@
 using System.Globalization;
+using System.Linq;
 using Xunit;
 
 namespace Sollevia.DataCollectorUtility.Tests
@@ -68,8 +69,7 @@ namespace Sollevia.DataCollectorUtility.Tests
         [Fact]
         public void ACommunicationSettingMustKeepTheDataOfItsWriteInstances()
         {
-            ParameterStore.Write(WriteInstance[0], WriteInstance[1], WriteInstance[2],
-                "LocationParam 10 1=1,105,0", "Type 10 1=1", "Length 10 1=1");
+            ParameterStore.Write(WriteInstance.Concat(new[] { "LocationParam 10 1=1,105,0", "Type 10 1=1", "Length 10 1=1" }).ToArray());
             string movedArea = "127.0.0.1\t10\t30\t1\t1\t255\t0\tNODE1     \t0\t10\t200\t20";
             string grownArea = "127.0.0.1\t10\t30\t1\t1\t255\t0\tNODE1     \t100\t20\t200\t20";
 

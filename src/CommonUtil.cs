@@ -212,8 +212,8 @@ namespace Sollevia.DataCollectorUtility {
         {
             /// <summary>
             /// Values are powers of two and AccessReadWrite combines two of them, yet the enum
-            /// lacks [Flags]; equality tests against AccessWrite alone do not match
-            /// AccessReadWrite.
+            /// lacks [Flags]; the write checks test for the AccessWrite bit, so they match
+            /// AccessReadWrite too.
             /// </summary>
             None = 0,
             Collect = 1,

@@ -166,7 +166,7 @@ namespace Sollevia.DataCollectorUtility {
             }
 
             // When the type is the write type, check the output area of the individual parameters
-            if (kind == CommonUtil.InstanceKind.AccessWrite)
+            if ((kind & CommonUtil.InstanceKind.AccessWrite) != 0)
             {
                 // data acquisition destination parameter check
                 if (UserUtil.GetCommParamValue(commParam, out UserUtil.CommParamValue commParamValue) == false)
@@ -260,11 +260,11 @@ namespace Sollevia.DataCollectorUtility {
         internal int CheckWriteLocation(CommonUtil.DataParam dataParam, UserUtil.CommParamValue commParamValue) {
             int result = 0;
             // The return value is ignored; if the kind cannot be read the check relies on the out
-            // value not equalling AccessWrite.
+            // value (None) not holding AccessWrite.
             CommonUtil.AccessorVer1.GetInstanceKind(dataParam.InstanceID, out CommonUtil.InstanceKind kind);
 
             // Check only when the type is the writing type
-            if (kind == CommonUtil.InstanceKind.AccessWrite) {
+            if ((kind & CommonUtil.InstanceKind.AccessWrite) != 0) {
                 // Get number of words to read/write
                 int words = UserUtil.GetWords(dataParam);
 

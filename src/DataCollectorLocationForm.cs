@@ -187,8 +187,8 @@ namespace Sollevia.DataCollectorUtility
 
             CommonUtil.InstanceKind kind;
             // The configured range replaces the 0-511 and 0-8191 defaults only when the instance
-            // is AccessWrite and its communication parameter parses.
-            if (CommonUtil.AccessorVer1.GetInstanceKind(this.InstanceID, out kind) && kind == CommonUtil.InstanceKind.AccessWrite)
+            // writes (AccessWrite or AccessReadWrite) and its communication parameter parses.
+            if (CommonUtil.AccessorVer1.GetInstanceKind(this.InstanceID, out kind) && (kind & CommonUtil.InstanceKind.AccessWrite) != 0)
             {
                 string commParam;
                 CommonUtil.GetCommParam(this.InstanceID, out commParam);

@@ -10,13 +10,14 @@ namespace Sollevia.DataCollectorUtility.Tests
         private readonly CultureInfo english = new CultureInfo("en-US");
         private readonly DataCollectorChecker checker = new DataCollectorChecker();
 
-        // Instance 10 writes through communication setting 1 (own areas Area1 100-109, Area2 200-219).
-        private static readonly string[] WriteInstance =
+        // Instance 10 writes through communication setting 1 (own areas Area1 100-109, Area2 200-219);
+        // its kind is 2 (write) or 6 (read and write).
+        private static string[] WriteInstance(int kind, params string[] data) => new[]
         {
             "CommParam 1=" + ParameterStore.WritableCommParam,
             "CommId 10=1",
-            "InstanceKind 10=2",
-        };
+            "InstanceKind 10=" + kind,
+        }.Concat(data).ToArray();
 
         private bool CheckLocation(string locationParam, ref int dataType, out string message)
         {
@@ -24,10 +25,12 @@ namespace Sollevia.DataCollectorUtility.Tests
             return checker.CheckLocationParam(10, 1, english, ParameterStore.WritableCommParam, CollectParam, ref locationParam, ref dataType, ref dataLength, out message);
         }
 
-        [Fact]
-        public void WriteLocationsMustLieInTheOwnArea()
+        [Theory]
+        [InlineData(2)]
+        [InlineData(6)]
+        public void WriteLocationsMustLieInTheOwnArea(int kind)
         {
-            ParameterStore.Write(WriteInstance);
+            ParameterStore.Write(WriteInstance(kind));
             int dataType = 1;
 
             Assert.True(CheckLocation("1,105,0", ref dataType, out string message));
@@ -39,7 +42,7 @@ namespace Sollevia.DataCollectorUtility.Tests
         [Fact]
         public void AnInvalidPositionFallsBackToTheAreasSmallestType()
         {
-            ParameterStore.Write(WriteInstance);
+            ParameterStore.Write(WriteInstance(2));
             int dataType = 4;
 
             Assert.False(CheckLocation("1,600,0", ref dataType, out _));
@@ -66,10 +69,12 @@ namespace Sollevia.DataCollectorUtility.Tests
             Assert.Null(dataIDList);
         }
 
-        [Fact]
-        public void ACommunicationSettingMustKeepTheDataOfItsWriteInstances()
+        [Theory]
+        [InlineData(2)]
+        [InlineData(6)]
+        public void ACommunicationSettingMustKeepTheDataOfItsWriteInstances(int kind)
         {
-            ParameterStore.Write(WriteInstance.Concat(new[] { "LocationParam 10 1=1,105,0", "Type 10 1=1", "Length 10 1=1" }).ToArray());
+            ParameterStore.Write(WriteInstance(kind, "LocationParam 10 1=1,105,0", "Type 10 1=1", "Length 10 1=1"));
             string movedArea = "127.0.0.1\t10\t30\t1\t1\t255\t0\tNODE1     \t0\t10\t200\t20";
             string grownArea = "127.0.0.1\t10\t30\t1\t1\t255\t0\tNODE1     \t100\t20\t200\t20";
 

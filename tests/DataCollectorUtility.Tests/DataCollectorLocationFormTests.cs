@@ -9,34 +9,36 @@ namespace Sollevia.DataCollectorUtility.Tests
     {
         private readonly Form host = new Form();
 
-        private static readonly string[] Store =
+        // Instance 10's kind is 2 (write) or 6 (read and write).
+        private static string[] Store(int kind) => new[]
         {
             "CommParam 1=" + ParameterStore.WritableCommParam,
             "CommId 10=1",
-            "InstanceKind 10=2",
+            "InstanceKind 10=" + kind,
             "CollectParam 10=1,2,1",
             "LocationParam 10 1=1,105,3", "Type 10 1=1", "Length 10 1=1",
             "LocationParam 10 2=1,108,0", "Type 10 2=10", "Length 10 2=6",
         };
 
-        public DataCollectorLocationFormTests() => ParameterStore.Write(Store);
-
         public void Dispose() => host.Dispose();
 
         private static T Find<T>(Control screen, string name) where T : Control => (T)screen.Controls.Find(name, true).Single();
 
-        private DataCollectorLocationForm Show(int dataID, int type)
+        private DataCollectorLocationForm Show(int kind, int dataID, int type)
         {
+            ParameterStore.Write(Store(kind));
             var screen = new DataCollectorLocationForm { InstanceID = 10, DataID = dataID, Type = type };
             host.Controls.Add(screen);
             host.Show();
             return screen;
         }
 
-        [Fact]
-        public void LimitsAWriteInstanceToTheOwnAreaAndGivesBackWhatIsEntered()
+        [Theory]
+        [InlineData(2)]
+        [InlineData(6)]
+        public void LimitsAWriteInstanceToTheOwnAreaAndGivesBackWhatIsEntered(int kind)
         {
-            var screen = Show(1, 1);
+            var screen = Show(kind, 1, 1);
             var address = Find<NumericUpDown>(screen, "addressNumericUpDown");
             var bit = Find<NumericUpDown>(screen, "bitNumericUpDown");
 
@@ -61,7 +63,7 @@ namespace Sollevia.DataCollectorUtility.Tests
         [Fact]
         public void RefusesAStringThatRunsPastTheOwnArea()
         {
-            var screen = Show(2, 10);
+            var screen = Show(2, 2, 10);
 
             Assert.False(screen.GetParam(out _, out _, out string message));
             Assert.Equal("The data to write must lie within the own node transmission area of the communication setting.", message);

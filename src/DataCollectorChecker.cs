@@ -224,8 +224,7 @@ namespace Sollevia.DataCollectorUtility {
         /// <param name="dataIDList">list of Data ID with error parameter</param>
         /// <param name="message">warning message</param>
         internal override void CheckInstanceParam(CommonUtil.InstanceParam instanceParam, CultureInfo culture, out bool result, out int[] dataIDList, out string message) {
-            // Result stays true even when errors are found; callers must look at the returned Data
-            // ID list instead.
+            // Result turns false when any data entry is found in error.
             result = true;
             List<int> errorDataIdList = new List<int>();
             foreach (CommonUtil.DataParam dataParam in instanceParam.DataParamList) {
@@ -241,6 +240,7 @@ namespace Sollevia.DataCollectorUtility {
             }
 
             if(errorDataIdList.Count > 0) {
+                result = false;
                 dataIDList = errorDataIdList.ToArray();
                 message = DataCollectorUtility.User.Resources_Message.ResourceManager.GetString("Message_00020003", culture);
             } else {

@@ -62,10 +62,12 @@ namespace Sollevia.DataCollectorUtility.Tests
                 "LocationParam 20 1=2,8191,15", "Type 20 1=1", "Length 20 1=1");
 
             checker.CheckInstanceParam(10, english, ParameterStore.WritableCommParam, CollectParam, out bool result, out int[] dataIDList, out string message);
+            Assert.False(result);
             Assert.Equal(new[] { 2, 3 }, dataIDList);
             Assert.Equal("Some data items have an invalid location.", message);
 
             checker.CheckInstanceParam(20, english, ParameterStore.WritableCommParam, CollectParam, out result, out dataIDList, out message);
+            Assert.True(result);
             Assert.Null(dataIDList);
         }
 

@@ -210,6 +210,10 @@ namespace Sollevia.DataCollectorUtility
                         foreach (ManagementObject oReturn in oReturnCollection)
                         {
                             string[] ipAddressList = oReturn.Properties["IPAddress"].Value as string[];
+                            if (ipAddressList == null)
+                            {
+                                continue;
+                            }
 
                             foreach (var ipAddress in ipAddressList)
                             {

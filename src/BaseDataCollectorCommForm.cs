@@ -47,12 +47,12 @@ namespace Sollevia.DataCollectorUtility
 
             // When nothing is stored for CommID, DefaultParam is shown instead, which is an empty
             // string unless a derived screen overrides it.
-            if (!CommonUtil.AccessorVer1.GetCommParam(this.CommID, out string collectParam))
+            if (!CommonUtil.AccessorVer1.GetCommParam(this.CommID, out string commParam))
             {
-                collectParam = this.DefaultParam;
+                commParam = this.DefaultParam;
             }
 
-            this.SetParam(collectParam);
+            this.SetParam(commParam);
             // Set only after SetParam, so GetParam reads the controls only once they hold the
             // loaded value.
             this.isLoaded = true;

@@ -18,10 +18,8 @@ namespace Sollevia.DataCollectorUtility {
         internal override int CheckCommParam(int commID, string commParam, CultureInfo culture, out string message) {
             // Get common parameter value
             if (UserUtil.GetCommParamValue(commParam, out UserUtil.CommParamValue commParamValue) == false) {
-                // Result 10 means the destination parameter could not be parsed; the same code is
-                // returned for that case in CheckDataType.
                 message = DataCollectorUtility.User.Resources_Message.ResourceManager.GetString("Message_00010001", culture);
-                return 10;
+                return (int)UserUtil.CommParamValue.Result.FormatError;
             }
 
             // data check
@@ -31,7 +29,7 @@ namespace Sollevia.DataCollectorUtility {
             message = commParamValue.GetMessage(result, culture);
             // Write positions are only rechecked when the destination itself is valid, since the
             // area test needs a parsed destination.
-            if (result == 0) {
+            if (result == UserUtil.CommParamValue.Result.OK) {
                 // Get instance ID
                 if (CommonUtil.GetReferenceInstanceIdList(commID, out int[] instanceIDList)) {
                     // Check writing position parameters
@@ -84,9 +82,7 @@ namespace Sollevia.DataCollectorUtility {
             // Get data acquisition position parameter value
             if (UserUtil.GetLocationParamValue(dataParam.LocationParam, out UserUtil.LocationParamValue locationParamValue) == false) {
                 message = DataCollectorUtility.User.Resources_Message.ResourceManager.GetString("Message_00020001", culture);
-                // Result 5 means the position text could not be parsed; CheckDataType and
-                // CheckWriteLocation use the same code.
-                return 5;
+                return (int)UserUtil.LocationParamValue.Result.FormatError;
             }
 
             // get the number of words to be read/written
@@ -148,7 +144,7 @@ namespace Sollevia.DataCollectorUtility {
             // Error check of data acquisition position parameter val
             if (UserUtil.GetLocationParamValue(dataParam.LocationParam, out UserUtil.LocationParamValue locationParamValue) == false) {
                 message = DataCollectorUtility.User.Resources_Message.ResourceManager.GetString("Message_00020002", culture);
-                return 5;
+                return (int)UserUtil.LocationParamValue.Result.FormatError;
             }
             // Repeats the position check because this method is also reached directly through the
             // public wrapper and CheckDataLength.
@@ -172,8 +168,7 @@ namespace Sollevia.DataCollectorUtility {
                 if (UserUtil.GetCommParamValue(commParam, out UserUtil.CommParamValue commParamValue) == false)
                 {
                     message = DataCollectorUtility.User.Resources_Message.ResourceManager.GetString("Message_00020002", culture);
-                    // Same code 10 as an unparsable destination in CheckCommParam.
-                    return 10;
+                    return (int)UserUtil.CommParamValue.Result.FormatError;
                 }
                 result = (int)commParamValue.Validate();
                 if (result != 0)
@@ -234,7 +229,7 @@ namespace Sollevia.DataCollectorUtility {
                 }
                 // Each position is validated for one word only, so type and length are not
                 // considered in this per-instance check.
-                if(locationParamValue.Validate(1) != 0) {
+                if(locationParamValue.Validate(1) != UserUtil.LocationParamValue.Result.OK) {
                     errorDataIdList.Add(dataParam.DataID);
                 }
             }
@@ -270,7 +265,7 @@ namespace Sollevia.DataCollectorUtility {
 
                 // Error check of data acquisition position parameter value
                 if (UserUtil.GetLocationParamValue(dataParam.LocationParam, out UserUtil.LocationParamValue locationParamValue) == false) {
-                    return 5;
+                    return (int)UserUtil.LocationParamValue.Result.FormatError;
                 }
 
                 // data check

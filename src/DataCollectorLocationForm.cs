@@ -141,17 +141,17 @@ namespace Sollevia.DataCollectorUtility
             CommonUtil.DataType dataType;
             CommonUtil.AccessorVer1.GetType(this.InstanceID, this.DataID, out dataType);
 
-            // For Bool data the returned type depends on the area: 1 for Area1 and 3 for Area2.
-            // Other types pass through unchanged.
+            // For Bool data the returned type depends on the area: Bool for Area1 and UInt for
+            // Area2. Other types pass through unchanged.
             if (dataType == CommonUtil.DataType.Bool)
             {
                 if (this.area1RadioButton.Checked)
                 {
-                    return 1;
+                    return (int)CommonUtil.DataType.Bool;
                 }
                 else
                 {
-                    return 3;
+                    return (int)CommonUtil.DataType.UInt;
                 }
             }
             else

@@ -60,7 +60,7 @@ namespace Sollevia.DataCollectorUtility
         /// <summary>
         /// 収集タイプを取得する
         /// </summary>
-        public int CollectType { get { return 1; } }
+        public int CollectType { get { return (int)CommonUtil.CollectType.Stream; } }
 
         /// <summary>
         /// Reading and writing are both always reported as supported.
@@ -137,13 +137,13 @@ namespace Sollevia.DataCollectorUtility
             // feeds both the location check and the final attribute lookup, so the two always
             // agree.
             int words = UserUtil.GetWords(new DataParam() { DataType = (DataType)dataType, DataLength = dataLength });
-            if (locationParamValue.Validate(words) != 0) return 0;
+            if (locationParamValue.Validate(words) != UserUtil.LocationParamValue.Result.OK) return 0;
 
             UserUtil.CommParamValue commParamValue;
             if (!UserUtil.GetCommParamValue(commParam, out commParamValue)) return 0;
             // The communication settings are checked only after the location passes; a bad
             // location returns 0 without parsing commParam at all.
-            if (commParamValue.Validate() != 0) return 0;
+            if (commParamValue.Validate() != UserUtil.CommParamValue.Result.OK) return 0;
 
             return UserUtil.GetLocationAttr(locationParamValue, commParamValue, words);
         }

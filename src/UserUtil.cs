@@ -277,14 +277,13 @@ namespace Sollevia.DataCollectorUtility
         /// </returns>
         internal static int GetLocationAttr(LocationParamValue locationParamValue, CommParamValue commParamValue, int words = 1)
         {
-            // 7 marks own area and 3 other area; callers rely on these exact numbers.
             if (ContainsOwnArea(locationParamValue, commParamValue, words))
             {
-                return 7;
+                return (int)(CommonUtil.LocationAttr.Collect | CommonUtil.LocationAttr.Read | CommonUtil.LocationAttr.Write);
             }
             else
             {
-                return 3;
+                return (int)(CommonUtil.LocationAttr.Collect | CommonUtil.LocationAttr.Read);
             }
         }
 
